@@ -37,10 +37,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbCurrency;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
-		/// <summary>
-		/// Despite its name, this label captions cbType.
-		/// </summary>
-		private Infoking.Common.Windows.Control.IKLabel lbBank;
+		private Infoking.Common.Windows.Control.IKLabel lbType;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
 		/// <summary>
 		/// Starts with Visible set to false; the tab control shows it when the tab is selected.
@@ -51,12 +48,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
 		private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtMoneySum;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel20;
-		private Infoking.Common.Windows.Control.IKLabel lbPayLimit;
+		private Infoking.Common.Windows.Control.IKLabel lbTaxSum;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel3;
-		/// <summary>
-		/// Despite its name, this label captions dtDate.
-		/// </summary>
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbDate;
 		private Infoking.Common.Windows.Control.IKLabel lbNo;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
@@ -251,14 +245,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtMoneySum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
 			this.ikLabel20 = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtTaxSum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-			this.lbPayLimit = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbTaxSum = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikPanel3 = new Infoking.Common.Windows.Control.IKPanel();
 			this.btnModify = new Infoking.Common.Windows.Control.IKButton();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
-			this.lbBank = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbType = new Infoking.Common.Windows.Control.IKLabel();
 			this.cbType = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
 			this.ikLabel22 = new Infoking.Common.Windows.Control.IKLabel();
 			this.dtInvoiceDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
@@ -899,7 +893,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel4.Controls.Add(this.txtMoneySum);
 			this.ikPanel4.Controls.Add(this.ikLabel20);
 			this.ikPanel4.Controls.Add(this.txtTaxSum);
-			this.ikPanel4.Controls.Add(this.lbPayLimit);
+			this.ikPanel4.Controls.Add(this.lbTaxSum);
 			this.ikPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.ikPanel4.Location = new System.Drawing.Point(0, 260);
 			this.ikPanel4.Name = "ikPanel4";
@@ -971,24 +965,24 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtTaxSum.Text = "0.00";
 			this.txtTaxSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// lbPayLimit
+			// lbTaxSum
 			// 
-			this.lbPayLimit.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbPayLimit.Location = new System.Drawing.Point(176, 16);
-			this.lbPayLimit.Name = "lbPayLimit";
-			this.lbPayLimit.Size = new System.Drawing.Size(80, 16);
-			this.lbPayLimit.TabIndex = 4;
-			this.lbPayLimit.Text = "税款总计：";
-			this.lbPayLimit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbTaxSum.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbTaxSum.Location = new System.Drawing.Point(176, 16);
+			this.lbTaxSum.Name = "lbTaxSum";
+			this.lbTaxSum.Size = new System.Drawing.Size(80, 16);
+			this.lbTaxSum.TabIndex = 4;
+			this.lbTaxSum.Text = "税款总计：";
+			this.lbTaxSum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// ikPanel3
 			// 
 			this.ikPanel3.Controls.Add(this.btnModify);
-			this.ikPanel3.Controls.Add(this.lbShortName);
+			this.ikPanel3.Controls.Add(this.lbDate);
 			this.ikPanel3.Controls.Add(this.lbNo);
 			this.ikPanel3.Controls.Add(this.dtDate);
 			this.ikPanel3.Controls.Add(this.tbNo);
-			this.ikPanel3.Controls.Add(this.lbBank);
+			this.ikPanel3.Controls.Add(this.lbType);
 			this.ikPanel3.Controls.Add(this.cbType);
 			this.ikPanel3.Controls.Add(this.ikLabel22);
 			this.ikPanel3.Controls.Add(this.dtInvoiceDate);
@@ -1012,15 +1006,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnModify.TabIndex = 12;
 			this.btnModify.Text = "修改";
 			// 
-			// lbShortName
+			// lbDate
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(12, 12);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(80, 16);
-			this.lbShortName.TabIndex = 0;
-			this.lbShortName.Text = "制单日期：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbDate.Location = new System.Drawing.Point(12, 12);
+			this.lbDate.Name = "lbDate";
+			this.lbDate.Size = new System.Drawing.Size(80, 16);
+			this.lbDate.TabIndex = 0;
+			this.lbDate.Text = "制单日期：";
+			this.lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lbNo
 			// 
@@ -1049,15 +1043,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbNo.Size = new System.Drawing.Size(152, 23);
 			this.tbNo.TabIndex = 3;
 			// 
-			// lbBank
+			// lbType
 			// 
-			this.lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbBank.Location = new System.Drawing.Point(8, 44);
-			this.lbBank.Name = "lbBank";
-			this.lbBank.Size = new System.Drawing.Size(84, 16);
-			this.lbBank.TabIndex = 4;
-			this.lbBank.Text = "发票种类：";
-			this.lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbType.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbType.Location = new System.Drawing.Point(8, 44);
+			this.lbType.Name = "lbType";
+			this.lbType.Size = new System.Drawing.Size(84, 16);
+			this.lbType.TabIndex = 4;
+			this.lbType.Text = "发票种类：";
+			this.lbType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cbType
 			// 
